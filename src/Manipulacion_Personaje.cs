@@ -33,12 +33,12 @@ public class Manipulacion_Personaje : MonoBehaviour {
 	
 	public void movimiento(){
 		if (Input.GetKey ("d")){
-			transform.Translate (Vector2.right * 4 * Time.deltaTime);
+			rigidbody2D.velocity=new Vector2 (velocidad,rigidbody2D.velocity.y);
 			transform.eulerAngles = new Vector2 (0, 0);
 			animator.SetFloat ("VelX", rigidbody2D.velocity.x);
 		}
 		if (Input.GetKey ("a")){
-			transform.Translate (-Vector2.right * 4 * Time.deltaTime);
+			rigidbody2D.velocity=new Vector2 (-velocidad,rigidbody2D.velocity.y);
 			transform.eulerAngles = new Vector2 (0, 180);
 		}
 	}

@@ -5,9 +5,7 @@ namespace UnityEngine;
 
 public struct Vector2(float x, float y) {
 	public float x = x, y = y;
-	public static Vector2 right => new(1, 0);
 	public static Vector2 operator *(Vector2 v, float f) => new(v.x * f, v.y * f);
-	public static Vector2 operator -(Vector2 v) => v * -1;
 }
 public struct LayerMask { public int value; }
 public class Transform {

@@ -6,6 +6,7 @@ public class PersonajeTests : Juego {
 		Frame("a");
 		Assert.Equal(-3f, personaje.animator.parameters["VelX"]);
 		Assert.Equal(180, personaje.transform.eulerAngles.y);
+		Assert.Equal(-0.06f, personaje.transform.position.x);
 	}
 
 	[Fact]
